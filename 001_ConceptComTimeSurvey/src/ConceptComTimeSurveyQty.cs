@@ -10,6 +10,12 @@ namespace ConceptComTimeSurvey
     [ComVisible(false)]
     public delegate void __cptTimeSurveyQty_ChangeRilRightEventHandler();
 
+    [ComVisible(false), ComEventInterface(typeof(__cptTimeSurveyQty), typeof(__cptTimeSurveyQty_EventProvider))]
+    public interface __cptTimeSurveyQty_Event
+    {
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler ChangeRilRight;
+    }
+
     /// <summary>
     /// COM sink object handed to Advise. Each subscribed handler gets its own sink, which keeps the
     /// connection cookie needed later to unadvise it.
@@ -125,7 +131,7 @@ namespace ConceptComTimeSurvey
         }
 
         /// <summary>
-        /// Finalize here is the provider's own method and is not shown.
+        /// Finalize is the provider's own method, in __cptTimeSurveyQty_EventProvider.cs.
         /// </summary>
         public void Dispose()
         {

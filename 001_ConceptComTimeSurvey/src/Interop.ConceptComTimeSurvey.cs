@@ -197,4 +197,33 @@ namespace ConceptComTimeSurvey
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetTable([In, MarshalAs(UnmanagedType.BStr)] string sTable, [In, MarshalAs(UnmanagedType.BStr)] string sFirm, [In, Out, Optional, DefaultParameterValue(true)] ref bool bAddSpaces);
     }
+
+    [ComImport, Guid("2BA6EA6A-DE99-456F-B61B-FC4656E2679E")]
+    public interface cptTimeSurveyDets : _cptTimeSurveyDets
+    {
+    }
+
+    [ComImport, Guid("4880DA1F-7AFB-4513-8EF1-323A54106537")]
+    public interface cptTimeSurveyErrs : _cptTimeSurveyErrs
+    {
+    }
+
+    [ComImport, Guid("412C691E-7122-4761-8F76-9D3C5174626C")]
+    public interface cptTimeSurveyObj : _cptTimeSurveyObj
+    {
+    }
+
+    public enum xn_eTimeSurveyProductionSheets
+    {
+    }
+
+    public enum xn_eWriteAndCheckRollBacks
+    {
+        eRollBackOnError
+    }
+
+    public enum xn_eTimeSurveyModes
+    {
+        eSurveyModeProduction
+    }
 }
