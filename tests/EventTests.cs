@@ -20,6 +20,7 @@ public class EventTests
       __xnTimer_Event events = timer.Events<__xnTimer_Event>();
       int first = 0, second = 0;
       __xnTimer_OnTimerEventHandler onFirst = () => ++first, onSecond = () => ++second;
+      events.OnTimer -= onFirst;
       events.OnTimer += onFirst;
       events.OnTimer += onSecond;
       Tick(timer);
