@@ -27,8 +27,6 @@ namespace ComStandIn
       [UnmanagedFunctionPointer(CallingConvention.StdCall)]
       delegate int CountFn(IntPtr self);
       [UnmanagedFunctionPointer(CallingConvention.StdCall)]
-      delegate int GetInterfaceFn(IntPtr self, out Guid iid);
-      [UnmanagedFunctionPointer(CallingConvention.StdCall)]
       delegate int AdviseFn(IntPtr self, IntPtr sink, out int cookie);
       [UnmanagedFunctionPointer(CallingConvention.StdCall)]
       delegate int UnadviseFn(IntPtr self, int cookie);
@@ -43,7 +41,7 @@ namespace ComStandIn
          new QueryInterfaceFn(QueryInterface),
          new CountFn(self => ++Of(self).references),
          new CountFn(self => --Of(self).references),
-         new GetInterfaceFn(GetConnectionInterface),
+         new NotImplementedFn((self, iid) => E_NOTIMPL),
          new NotImplementedFn((self, container) => E_NOTIMPL),
          new AdviseFn(Advise),
          new UnadviseFn(Unadvise),
@@ -140,12 +138,6 @@ namespace ComStandIn
             return E_NOINTERFACE;
          ppv = self;
          ++Of(self).references;
-         return S_OK;
-      }
-
-      static int GetConnectionInterface(IntPtr self, out Guid iid)
-      {
-         iid = Of(self).source;
          return S_OK;
       }
 
