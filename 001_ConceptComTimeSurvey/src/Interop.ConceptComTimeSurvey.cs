@@ -6,11 +6,11 @@ namespace ConceptComTimeSurvey
     using System.Collections;
 
     /// <summary>
-    /// Outgoing event interface for time-survey quantities. It is dispatch-only (InterfaceType 2),
+    /// Outgoing event interface for time-survey quantities. It is dispatch-only (InterfaceIsIDispatch),
     /// so the source calls ChangeRilRight through IDispatch by DispId 1. This GUID must match the
     /// one in the event provider's Init, or FindConnectionPoint will not find the connection point.
     /// </summary>
-    [ComImport, Guid("B4F334BC-B137-4B04-917F-DCFE7FA112AF"), TypeLibType((short) 0x1090), InterfaceType((short) 2)]
+    [ComImport, Guid("B4F334BC-B137-4B04-917F-DCFE7FA112AF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __cptTimeSurveyQty
     {
         /// <summary>
@@ -25,19 +25,19 @@ namespace ConceptComTimeSurvey
     /// Collection of survey errors that foreach can walk. The COM collection exposes its enumerator
     /// through the standard DispId -4.
     /// </summary>
-    [ComImport, Guid("4880DA1F-7AFB-4513-8EF1-323A54106537"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("4880DA1F-7AFB-4513-8EF1-323A54106537"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface _cptTimeSurveyErrs : IEnumerable
     {
         /// <summary>
         /// DispId -4 (DISPID_NEWENUM) is what binds foreach to the COM _NewEnum member. The custom
         /// marshaler turns the returned IEnumVARIANT into a managed IEnumerator.
         /// </summary>
-        [DispId(-4), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(-4), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         new IEnumerator GetEnumerator();
     }
 
-    [ComImport, Guid("412C691E-7122-4761-8F76-9D3C5174626C"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("412C691E-7122-4761-8F76-9D3C5174626C"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface _cptTimeSurveyObj
     {
         /// <summary>
@@ -63,14 +63,14 @@ namespace ConceptComTimeSurvey
         void ResetSurveyID();
     }
 
-    [ComImport, Guid("DEB8EE04-DF5C-456F-80DF-945825594E49"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("DEB8EE04-DF5C-456F-80DF-945825594E49"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface _cptTimeSurveyDet
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000b)]
         void ResetSurveyID();
     }
 
-    [ComImport, Guid("2BA6EA6A-DE99-456F-B61B-FC4656E2679E"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("2BA6EA6A-DE99-456F-B61B-FC4656E2679E"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface _cptTimeSurveyDets
     {
         /// <summary>
@@ -90,7 +90,7 @@ namespace ConceptComTimeSurvey
     /// ComConversionLoss marks that part of the type library could not be carried into this managed
     /// signature.
     /// </summary>
-    [ComImport, Guid("55879508-34F8-4FC9-8F24-4681B4628BB4"), TypeLibType((short) 0x10d0), ComConversionLoss]
+    [ComImport, Guid("55879508-34F8-4FC9-8F24-4681B4628BB4"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), ComConversionLoss]
     public interface _cptTimeSurvey
     {
         [DispId(0x68030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

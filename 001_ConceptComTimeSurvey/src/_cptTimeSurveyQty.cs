@@ -8,7 +8,7 @@ namespace ConceptComTimeSurvey
     /// Dispatch interface for quantity objects. It is kept apart from the event interface
     /// __cptTimeSurveyQty.
     /// </summary>
-    [ComImport, Guid("33FFD514-0D04-400F-8774-33ECF20C6234"), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("33FFD514-0D04-400F-8774-33ECF20C6234"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface _cptTimeSurveyQty
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003000a)]
