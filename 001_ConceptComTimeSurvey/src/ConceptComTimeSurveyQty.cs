@@ -56,7 +56,6 @@ namespace ConceptComTimeSurvey
 
         public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler h)
         {
-            int num;
             // Locks on the provider itself, so adding and removing handlers are serialized on this
             // instance.
             Monitor.Enter(this);
@@ -72,8 +71,7 @@ namespace ConceptComTimeSurvey
                 __cptTimeSurveyQty_SinkHelper helper = new __cptTimeSurveyQty_SinkHelper();
                 // Each handler gets a separate Advise and cookie, so adding the same delegate
                 // twice produces two connections.
-                this.m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
+                this.m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                 helper.m_ChangeRilRightDelegate = h;
                 this.m_aEventSinkHelpers.Add(helper);
             }
@@ -122,11 +120,9 @@ namespace ConceptComTimeSurvey
 
         private void Init()
         {
-            IConnectionPoint ppCP;
             // Must equal the GUID of the dispatch event interface __cptTimeSurveyQty.
             Guid guid = new Guid("B4F334BC-B137-4B04-917F-DCFE7FA112AF");
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
-            this.m_ConnectionPoint = (IConnectionPoint) ppCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

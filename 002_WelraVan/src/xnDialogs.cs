@@ -383,7 +383,6 @@ namespace WelraVan
       /// </summary>
       void Init()
       {
-         System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
          // This must be the GUID of the __xnDialogs source interface declared above. A different
          // value would make FindConnectionPoint look up another interface.
          Guid iid_sink = new Guid(0x48ba6db0, 0xb43c, 0x44eb, 0xb3, 0xd5,
@@ -391,9 +390,7 @@ namespace WelraVan
          // If the container has no connection point for this interface, the failure HRESULT
          // surfaces as an exception. In that case m_ConnectionPoint stays null and the next
          // subscription tries again.
-         m_ConnectionPointContainer.FindConnectionPoint(ref iid_sink, out
-            tmp);
-         m_ConnectionPoint = tmp;
+         m_ConnectionPointContainer.FindConnectionPoint(ref iid_sink, out m_ConnectionPoint);
          // A fresh list is created each time the connection point is reacquired. This keeps the
          // list and the connection point in step: both are null, or both are set.
          m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -417,12 +414,10 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
                // Advise runs before the helper is added to the list. If it throws, nothing is
                // stored and the list stays consistent. Callbacks that arrive before the delegate
                // is assigned are dropped by the helper's null check.
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_WMCommandDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
@@ -480,9 +475,7 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_InitDialogDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
@@ -532,9 +525,7 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_FileChangeDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
@@ -583,9 +574,7 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_FolderChangeDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
@@ -635,9 +624,7 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_DialogOKDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
@@ -686,9 +673,7 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_TypeChangeDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
@@ -737,9 +722,7 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnDialogs_SinkHelper helper = new __xnDialogs_SinkHelper();
-               int dwCookie = 0;
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_DialogCloseDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }

@@ -115,16 +115,13 @@ namespace WelraVan
       /// </summary>
       void Init()
       {
-         System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
          // This must be the GUID of the __xnTimer source interface declared above, or
          // FindConnectionPoint looks up another interface.
          Guid iid_sink = new Guid(0x341ef3df, 0x4c05, 0x40a7, 0xa8, 0xa8,
             0x45, 0x18, 0x33, 0xce, 0x13, 0x6a);
          // A failure HRESULT surfaces as an exception and leaves m_ConnectionPoint null, so the
          // next subscription retries.
-         m_ConnectionPointContainer.FindConnectionPoint(ref iid_sink, out
-            tmp);
-         m_ConnectionPoint = tmp;
+         m_ConnectionPointContainer.FindConnectionPoint(ref iid_sink, out m_ConnectionPoint);
          // The list and the connection point are set together and cleared together.
          m_aEventSinkHelpers = new System.Collections.ArrayList();
       }
@@ -145,11 +142,9 @@ namespace WelraVan
                if (m_ConnectionPoint == null) 
                   Init(); 
                __xnTimer_SinkHelper helper = new __xnTimer_SinkHelper();
-               int dwCookie = 0;
                // Advise runs before the helper is added to the list. If it throws, nothing is
                // stored.
-               m_ConnectionPoint.Advise(helper, out dwCookie);
-               helper.m_dwCookie = dwCookie;
+               m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
                helper.m_OnTimerDelegate = value;
                m_aEventSinkHelpers.Add(helper);
             }
